@@ -92,7 +92,7 @@ namespace WebSiteIndexer
         public static string meta_tooltip = "";
         /// <summary>
         /// These stay empty until the sign-up values are stored here. Both parameter builders send
-        /// whatever they hold at call time.
+        /// whatever they hold at call time, with the name and email form-encoded.
         /// </summary>
         public static string name = "";
         public static string email = "";
@@ -115,7 +115,7 @@ namespace WebSiteIndexer
         {
             // Empty fields are still sent as bare keys. With meta_split_id empty the output holds
             // "&meta_split_id=&listname=websiteindexer".
-            return "meta_web_form_id=" + meta_web_form_id + "&meta_split_id=" + meta_split_id + "&listname=" + listname + "&redirect=" + redirect + "&meta_adtracking=" + meta_adtracking + "&meta_message=" + meta_message + "&meta_required=" + meta_required + "&meta_forward_vars=" + meta_forward_vars + "&meta_tooltip=" + meta_tooltip + "&name=" + name + "&email=" + email;
+            return "meta_web_form_id=" + meta_web_form_id + "&meta_split_id=" + meta_split_id + "&listname=" + listname + "&redirect=" + redirect + "&meta_adtracking=" + meta_adtracking + "&meta_message=" + meta_message + "&meta_required=" + meta_required + "&meta_forward_vars=" + meta_forward_vars + "&meta_tooltip=" + meta_tooltip + "&name=" + System.Net.WebUtility.UrlEncode(name) + "&email=" + System.Net.WebUtility.UrlEncode(email);
         }
         public static string iContactParameters()
         {
@@ -123,7 +123,7 @@ namespace WebSiteIndexer
             // iContactListId is used twice, as listid and inside the specialid key name. With the
             // values here that part reads "&specialid:123=M120", so changing the list id also
             // renames that key.
-            return "redirect=" + iContactConfirmSite + "&errorredirect=" + iContactErrorSite + "&fields_email=" + email + "&fields_fname=" + name + "&listid=" + iContactListId + "&specialid:" + iContactListId + "=" + iContactSpecialId + "&clientid=" + iContactClientId + "&formid=" + iContactFormId + "&reallistid=" + iContactRealListId + "&doubleopt=" + iContactDoubleOpt;
+            return "redirect=" + iContactConfirmSite + "&errorredirect=" + iContactErrorSite + "&fields_email=" + System.Net.WebUtility.UrlEncode(email) + "&fields_fname=" + System.Net.WebUtility.UrlEncode(name) + "&listid=" + iContactListId + "&specialid:" + iContactListId + "=" + iContactSpecialId + "&clientid=" + iContactClientId + "&formid=" + iContactFormId + "&reallistid=" + iContactRealListId + "&doubleopt=" + iContactDoubleOpt;
         }
         public static string getResponseSite = "http://google.com";
         public static string getResponseParameters()

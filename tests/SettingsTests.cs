@@ -18,14 +18,14 @@ namespace WebSiteIndexer.Tests
             Settings.meta_required = "email";
             Settings.meta_forward_vars = "";
             Settings.meta_tooltip = "";
-            Settings.name = "Ann Lee";
-            Settings.email = "ann@example.com";
+            Settings.name = "Tom & Ann";
+            Settings.email = "ann+news@example.com";
 
             Assert.Equal(
                 "meta_web_form_id=4711&meta_split_id=&listname=websiteindexer"
                 + "&redirect=http://www.aweber.com/thankyou-coi.htm?m=text&meta_adtracking=WebsiteIndexer"
                 + "&meta_message=1&meta_required=email&meta_forward_vars=&meta_tooltip="
-                + "&name=Ann Lee&email=ann@example.com",
+                + "&name=Tom+%26+Ann&email=ann%2Bnews%40example.com",
                 Settings.aweberParameters());
         }
 
@@ -42,13 +42,13 @@ namespace WebSiteIndexer.Tests
             Settings.iContactFormId = "98";
             Settings.iContactRealListId = "1";
             Settings.iContactDoubleOpt = "1";
-            Settings.name = "Ann Lee";
-            Settings.email = "ann@example.com";
+            Settings.name = "Tom & Ann";
+            Settings.email = "ann+news@example.com";
 
             Assert.Equal(
                 "redirect=http://www.icontact.com/www/signup/thanks.html"
                 + "&errorredirect=http://www.icontact.com/www/signup/error.html"
-                + "&fields_email=ann@example.com&fields_fname=Ann Lee" + listPart
+                + "&fields_email=ann%2Bnews%40example.com&fields_fname=Tom+%26+Ann" + listPart
                 + "&clientid=C9&formid=98&reallistid=1&doubleopt=1",
                 Settings.iContactParameters());
         }
